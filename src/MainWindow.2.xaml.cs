@@ -191,9 +191,6 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
 
         }
 
-        [DllImport("sensapi.dll")]
-        extern static bool IsNetworkAlive(ref int flags);
-
         private bool IsNetworkAlive()
         {
             int connDescription = 1;

@@ -352,6 +352,10 @@ namespace GH70_BranoZo
 
 
         }
+
+        //widow width and height
+        public static Size MainWindowViewSize = new Size(2400, 1400);
+        public static double dScaling = 1.0;
         #endregion
 
         #region 左上角的X
