@@ -58,6 +58,7 @@ namespace GH70_BranoZo
             }
 
             class_ini = new Class_INI(@"C:\PELRAVEL\PELRAVELGamingCenter\PELRAVELGamingCenter.cfg");
+            Class_StorageSpace.class_ini = class_ini;
 
             SourceInitialized += MainWindow_SourceInitialized;
 
