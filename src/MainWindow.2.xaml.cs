@@ -440,6 +440,43 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
             PanelonColor_GM70(ValueR_GM70, ValueG_GM70, ValueB_GM70);
         }
 
+        private void TextBox_GM70_Sensor_X_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            // Only digits and the editing keys reach the box.
+            e.Handled = !((e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9) || (e.Key >= Key.D0 && e.Key <= Key.D9) || e.Key == Key.Back || e.Key == Key.Delete || e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Tab);
+        }
+
+        private void TextBox_GM70_Sensor_Y_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            TextBox_GM70_Sensor_X_PreviewKeyDown(sender, e);
+        }
+
+        private void TextBox_GM70_Sensor_X_VolumeName_PreviewExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            // A paste would pass around the key filter.
+            if (e.Command == ApplicationCommands.Paste)
+                e.Handled = true;
+        }
+
+        private void TextBox_GM70_Sensor_Y_VolumeName_PreviewExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            TextBox_GM70_Sensor_X_VolumeName_PreviewExecuted(sender, e);
+        }
+
+        private void TextBox_GM70_Sensor_X_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            int inputValue;
+            if (int.TryParse(TextBox_GM70_Sensor_X.Text, out inputValue))
+                Slider_GM70_Sensor_Dpi0_X.Value = inputValue;
+        }
+
+        private void TextBox_GM70_Sensor_Y_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            int inputValue;
+            if (int.TryParse(TextBox_GM70_Sensor_Y.Text, out inputValue))
+                Slider_GM70_Sensor_Dpi0_Y.Value = inputValue;
+        }
+
         private void TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
             byte inputValue;
@@ -660,6 +697,38 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
                 RadioButton_GM70_LED_Led9.Background = mybrush;
                 RadioButton_GM70_LED_Led10.Background = mybrush;
             }
+        }
+
+        private void CheckBox_GM70_LED_Sync_Checked(object sender, RoutedEventArgs e)
+        {
+            // All LEDs and LedAll take the colour now in the boxes.
+            PanelonColor_GM70(ValueR_GM70, ValueG_GM70, ValueB_GM70);
+        }
+
+        private void CheckBox_GM70_LED_Sync_Unchecked(object sender, RoutedEventArgs e)
+        {
+            // Nothing to undo: the LEDs keep their colours, and PanelonColor_GM70 reads the Sync box
+            // on every pick, so from now on a colour goes to the checked LED only.
+        }
+
+        private void ComboBox_GM70_LED_StyleSelect_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Style 5 brings its own colours (the fixed table GM70_ProfileLoadDataFromUI writes at
+            // 0x8D); every other style uses the LED colours picked here.
+            Visibility colours = ComboBox_GM70_LED_StyleSelect.SelectedIndex == 5 ? Visibility.Hidden : Visibility.Visible;
+            Grid_GM70_LED_ColorPalette.Visibility = colours;
+            CheckBox_GM70_LED_Sync.Visibility = colours;
+        }
+
+        private void RadioButton_GM70_LED_UserColor_Click(object sender, RoutedEventArgs e)
+        {
+            // The colour goes to the palette, the checked LEDs and the boxes, as for the headset.
+            Color color = (Color)((RadioButton)sender).Background.GetValue(SolidColorBrush.ColorProperty);
+            UC_ColorPalette_GM70.SetRGBValue(color.R, color.G, color.B);
+            PanelonColor_GM70(color.R, color.G, color.B);
+            TextBox_GM70_R.Text = color.R.ToString();
+            TextBox_GM70_G.Text = color.G.ToString();
+            TextBox_GM70_B.Text = color.B.ToString();
         }
 
         private void MainWindow_SourceInitialized(object sender, EventArgs e)

@@ -512,6 +512,18 @@ namespace GH70_BranoZo
             Canvas_GM70_EasyControl.Visibility = Visibility.Hidden;
         }
 
+        // On: Apply sends the current settings; off: the LEDs go off. As RadioButton_GM70_Checked
+        // does.
+        private void ToggleButton_GM70_Easy_LedOnOff_Checked(object sender, RoutedEventArgs e)
+        {
+            Button_GM70_Apply(sender, e);
+        }
+
+        private void ToggleButton_GM70_Easy_LedOnOff_Unchecked(object sender, RoutedEventArgs e)
+        {
+            GM70.ledControl(0, null, 0, false);
+        }
+
 
         #endregion
 
@@ -558,6 +570,32 @@ namespace GH70_BranoZo
             Canvas_All.Background = new ImageBrush(new BitmapImage(new Uri("pack://application:,,,/Pic/main_page/bg.png")));
             Canvas_GH70_All.Visibility = Visibility.Hidden;
             Canvas_Main.Visibility = Visibility.Visible;
+        }
+
+        private void Butten_GM70_BackToMain_Click(object sender, RoutedEventArgs e)
+        {
+            Canvas_GM70_All.Visibility = Visibility.Hidden;
+            Butten_GH70_BackToMain_Click(sender, e);
+        }
+
+        // The left selectors of both device pages switch between the headset and the mouse page.
+        private void RadioButton_Left_Earphone_Click(object sender, RoutedEventArgs e)
+        {
+            Canvas_GM70_All.Visibility = Visibility.Hidden;
+            Butten_Main_GH70_Click(sender, e);
+        }
+
+        private void RadioButton_Left_Mouse_Click(object sender, RoutedEventArgs e)
+        {
+            Canvas_GH70_All.Visibility = Visibility.Hidden;
+            Button_Main_GM70_Click(sender, e);
+        }
+
+        private void GM70_PageSelecter_Click(object sender, RoutedEventArgs e)
+        {
+            Canvas_GM70_ButtonSetting.Visibility = RadioButton_GM70_PageSelecter_Buttons.IsChecked == true ? Visibility.Visible : Visibility.Hidden;
+            Canvas_GM70_Sensor.Visibility = RadioButton_GM70_PageSelecter_Sensor.IsChecked == true ? Visibility.Visible : Visibility.Hidden;
+            Canvas_GM70_LedControl.Visibility = RadioButton_GM70_PageSelecter_LED.IsChecked == true ? Visibility.Visible : Visibility.Hidden;
         }
         #endregion
 

@@ -595,7 +595,7 @@ namespace GH70_BranoZo
                 // GetFolderPath returns the folder without a trailing separator, which is why the
                 // appended part starts with a backslash.
                 var appFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-                appFolder += @"\PELRAVEL\ElneTia\";
+                appFolder += @"\PELRAVEL\PELRAVELGamingCenter\";
                 string GH70ConfigSavePath = appFolder + "GH70Config";
                 // This must run before writeXML, or the file would hold the values from the last
                 // load rather than what is on screen.

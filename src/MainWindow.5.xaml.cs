@@ -369,6 +369,107 @@ namespace GH70_BranoZo
         {
             TabItem_Volume_Control_Mic_In.IsSelected = true;
         }
+
+        private void Slider_Volume_Mic_In_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            Cmedia.SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Mic_In.Value, -1);
+            TextBox_Volume_Mic_In.Text = ((int)Slider_Volume_Mic_In.Value).ToString();
+        }
+
+        private void TextBox_Volume_Mic_In_GotFocus(object sender, RoutedEventArgs e)
+        {
+            Master_GotFocus_Mic = true;
+        }
+
+        private void Button_SetVol_Mic_In_Click(object sender, RoutedEventArgs e)
+        {
+            Cmedia.SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Mic_In.Text), -1);
+            Slider_Volume_Mic_In.Value = int.Parse(TextBox_Volume_Mic_In.Text);
+            Master_GotFocus_Mic = false;
+        }
+
+        private void CheckBox_Mute_Mic_In_Click(object sender, RoutedEventArgs e)
+        {
+            Cmedia.Mute_Mic(CheckBox_Mute_Mic_In.IsChecked == true);
+        }
+
+        private void Slider_Volume_Monitor_Left_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Left.Value, 0);
+            TextBox_Volume_Monitort_Left.Text = ((int)Slider_Volume_Monitor_Left.Value).ToString();
+        }
+
+        private void Slider_Volume_Monitor_Right_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Right.Value, 1);
+            TextBox_Volume_Monitor_Right.Text = ((int)Slider_Volume_Monitor_Right.Value).ToString();
+        }
+
+        private void Button_SetVol_Monitor_Left_Click(object sender, RoutedEventArgs e)
+        {
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Monitort_Left.Text), 0);
+            Slider_Volume_Monitor_Left.Value = int.Parse(TextBox_Volume_Monitort_Left.Text);
+        }
+
+        private void Button_SetVol_Monitor_Right_Click(object sender, RoutedEventArgs e)
+        {
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Monitor_Right.Text), 1);
+            Slider_Volume_Monitor_Right.Value = int.Parse(TextBox_Volume_Monitor_Right.Text);
+        }
+
+        private void CheckBox_Mute_Monitor_Click(object sender, RoutedEventArgs e)
+        {
+            Cmedia.AA_Mute_Mic(CheckBox_Mute_Monitor.IsChecked == true);
+        }
+
+        /// <summary>
+        /// The rate handlers also run when the mic tab refresh checks a button, which sends the
+        /// rate back.
+        /// </summary>
+        private void RadioButton_Mic_44_1_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.DriverPropertyInit_SampleRate_Mic(44100);
+            Image_Mic_SampleRate.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_441KHz.png"));
+        }
+
+        private void RadioButton_Mic_48_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.DriverPropertyInit_SampleRate_Mic(48000);
+            Image_Mic_SampleRate.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_48KHz.png"));
+        }
+
+        private void CheckBox_Xear_Magic_Voice_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.CheckMicmagicvoice((uint)1);
+        }
+
+        private void CheckBox_Xear_Magic_Voice_Unchecked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.CheckMicmagicvoice((uint)0);
+        }
+
+        /// <summary>
+        /// The voice codes 0 to 3 are the profile's Mic_MagicVoice_Mode codes.
+        /// </summary>
+        private void RadioButton_Monster_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.RadioMagicVoice((uint)0);
+        }
+
+        private void RadioButton_Cartoon_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.RadioMagicVoice((uint)1);
+        }
+
+        private void RadioButton_Male_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.RadioMagicVoice((uint)2);
+        }
+
+        private void RadioButton_Female_Checked(object sender, RoutedEventArgs e)
+        {
+            Cmedia.RadioMagicVoice((uint)3);
+        }
         #endregion
 
         /// <summary>
@@ -522,6 +623,39 @@ namespace GH70_BranoZo
                         }
                         Slider_GH70_Easy_SpeaksersVolume.Value = Slider_Volume_Master.Value;
             }
+        }
+
+        /// <summary>
+        /// A drag of the master slider is what Slider_Volume_Master_ValueChanged sends to the
+        /// driver; the flag drops when the button is released.
+        /// </summary>
+        private void Slider_Volume_Master_PreviewMouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider1MouseLeftButtonDown = true;
+        }
+
+        private void Slider_Volume_Master_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider1MouseLeftButtonDown = false;
+        }
+
+        /// <summary>
+        /// While a volume text box has the focus, ReadData leaves its text alone; its Set button
+        /// clears the flag.
+        /// </summary>
+        private void TextBox_Volume_Master_GotFocus(object sender, RoutedEventArgs e)
+        {
+            Master_GotFocus = true;
+        }
+
+        private void TextBox_Volume_Front_Left_GotFocus(object sender, RoutedEventArgs e)
+        {
+            Left_GotFocus = true;
+        }
+
+        private void TextBox_Volume_Front_Right_GotFocus(object sender, RoutedEventArgs e)
+        {
+            Right_GotFocus = true;
         }
 
         private void Button_SetVol_Master_Click(object sender, RoutedEventArgs e)

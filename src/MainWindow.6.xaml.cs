@@ -515,6 +515,74 @@ namespace GH70_BranoZo
                 return;
             }
         }
+
+        /// <summary>
+        /// Refreshes the selected microphone tab from the driver, as TabControl_SelectionChanged
+        /// does for the speakers. Checking a button or the magic voice box raises its handler,
+        /// which sends the same value back.
+        /// </summary>
+        public void TabControl_Microphone_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            int Value;
+            if (TabItem_Volume_Control_Mic_In.IsSelected == true)
+            {
+                Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+                TextBox_Volume_Mic_In.Text = Value.ToString();
+                Slider_Volume_Mic_In.Value = Value;
+
+                Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MONITOR_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
+                TextBox_Volume_Monitort_Left.Text = Value.ToString();
+                Slider_Volume_Monitor_Left.Value = Value;
+
+                Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MONITOR_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
+                TextBox_Volume_Monitor_Right.Text = Value.ToString();
+                Slider_Volume_Monitor_Right.Value = Value;
+
+                CheckBox_Mute_Mic_In.IsChecked = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_MUTE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT) == 1;
+                CheckBox_Mute_Monitor.IsChecked = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MONITOR_MUTE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT) == 1;
+                return;
+            }
+            if (TabItem_Sample_Rate.IsSelected == true)
+            {
+                Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_FORMAT_RATE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+                switch (Value)
+                {
+                    case 44100:
+                        RadioButton_Mic_44_1.IsChecked = true;
+                        break;
+                    case 48000:
+                        RadioButton_Mic_48.IsChecked = true;
+                        break;
+                    default:
+                        break;
+                }
+                return;
+            }
+            if (Tabltem_Xear_Magic_Voice.IsSelected == true)
+            {
+                CheckBox_Xear_Magic_Voice.IsChecked = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MAGIC_VOICE_ENABLE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT) == 1;
+
+                Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MAGIC_VOICE_MODE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+                switch (Value)
+                {
+                    case 0:
+                        RadioButton_Monster.IsChecked = true;
+                        break;
+                    case 1:
+                        RadioButton_Cartoon.IsChecked = true;
+                        break;
+                    case 2:
+                        RadioButton_Male.IsChecked = true;
+                        break;
+                    case 3:
+                        RadioButton_Female.IsChecked = true;
+                        break;
+                    default:
+                        break;
+                }
+                return;
+            }
+        }
         #endregion
 
         #region TabItem_SampleRate
@@ -778,6 +846,85 @@ namespace GH70_BranoZo
             Set_Mode_Uncheck();
         }
 
+        /// <summary>
+        /// Puts the ten band gains that the driver holds for a preset on the band sliders, whose
+        /// ValueChanged handlers send them while EQ is on.
+        /// </summary>
+        private void Set_Mode_Gain(DEFINE_EQEM_MODE Mode)
+        {
+            int[] Gain = Zalrerel.ReadEQEMGainFromDriver((int)Mode);
+            Slider_30.Value = Gain[0];
+            Slider_60.Value = Gain[1];
+            Slider_120.Value = Gain[2];
+            Slider_250.Value = Gain[3];
+            Slider_500.Value = Gain[4];
+            Slider_1K.Value = Gain[5];
+            Slider_2K.Value = Gain[6];
+            Slider_4K.Value = Gain[7];
+            Slider_8K.Value = Gain[8];
+            Slider_16K.Value = Gain[9];
+        }
+
+        private void RadioButton_Dance_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_DANCE);
+        }
+
+        private void RadioButton_Rap_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_RAP);
+        }
+
+        private void RadioButton_Metal_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_METAL);
+        }
+
+        private void RadioButton_Jazz_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_JAZZ);
+        }
+
+        private void RadioButton_SoftRock_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_SOFTROCK);
+        }
+
+        private void RadioButton_Rock_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_ROCK);
+        }
+
+        private void RadioButton_Live_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_LIVE);
+        }
+
+        private void RadioButton_Treble_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_TREBLE);
+        }
+
+        private void RadioButton_Bass_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_BASS);
+        }
+
+        private void RadioButton_Classic_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_CLASSIC);
+        }
+
+        private void RadioButton_Opera_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_OPERA);
+        }
+
+        private void RadioButton_Default_Checked(object sender, RoutedEventArgs e)
+        {
+            Set_Mode_Gain(DEFINE_EQEM_MODE.MODE_DEFAULT);
+        }
+
         #endregion
 
         #region TabItem_Surround  矩阵解码 虚拟环绕
@@ -1019,6 +1166,34 @@ namespace GH70_BranoZo
                 }
             }
         }
+
+        /// <summary>
+        /// While a channel slider is dragged, its ValueChanged handler sends it to the driver and
+        /// ReadData lets the master slider follow the louder channel instead of polling the driver.
+        /// </summary>
+        private void Slider_Volume_Front_Left_PreviewMouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider2MouseLeftButtonDown = true;
+            UI_Slider_Control = true;
+        }
+
+        private void Slider_Volume_Front_Left_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider2MouseLeftButtonDown = false;
+            UI_Slider_Control = false;
+        }
+
+        private void Slider_Volume_Front_Right_PreviewMouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider3MouseLeftButtonDown = true;
+            UI_Slider_Control = true;
+        }
+
+        private void Slider_Volume_Front_Right_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            bSlider3MouseLeftButtonDown = false;
+            UI_Slider_Control = false;
+        }
         #endregion
 
         #region TabItem_Smart Volume
@@ -1044,6 +1219,89 @@ namespace GH70_BranoZo
                 GroupBox_SmartVolume_Mode.Visibility = System.Windows.Visibility.Hidden;
             }
             Zalrerel.CheckSmartVolume(State);
+        }
+
+        private void Slider_SmartVolume_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            TextBox_SmartVolume.Text = ((int)Slider_SmartVolume.Value).ToString();
+            Zalrerel.setSmartVolume((uint)Slider_SmartVolume.Value);
+        }
+
+        /// <summary>
+        /// The mode handlers also run when the tab load checks a button, which sends the mode back.
+        /// </summary>
+        private void RadioButton_SmartVolume_Music_Checked(object sender, RoutedEventArgs e)
+        {
+            int Mode = (int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_MUSIC;
+            Zalrerel.DriverPropertyInit_SmartVolumeMode(Mode);
+        }
+
+        private void RadioButton_SmartVolume_Speaker_Checked(object sender, RoutedEventArgs e)
+        {
+            int Mode = (int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_SPEAKER;
+            Zalrerel.DriverPropertyInit_SmartVolumeMode(Mode);
+        }
+        #endregion
+
+        #region TabItem_VoiceClarity
+        private void CheckBox_VoiceClarity_Click(object sender, RoutedEventArgs e)
+        {
+            uint State;
+            if (CheckBox_VoiceClarity.IsChecked == true)
+            {
+                State = (uint)Zalrerel.DEFINE_CHECKBOX_STS.DEFINE_CHECKBOX_TRUE;
+                Slider_VoiceClarity.IsEnabled = true;
+                this.TextBox_VoiceClarity.IsEnabled = true;
+                this.Button_VoiceClarity.IsEnabled = true;
+                Slider_Noise.IsEnabled = true;
+                this.TextBox_Noise.IsEnabled = true;
+                this.Button_Noise.IsEnabled = true;
+            }
+            else
+            {
+                State = (uint)Zalrerel.DEFINE_CHECKBOX_STS.DEFINE_CHECKBOX_FALSE;
+                Slider_VoiceClarity.IsEnabled = false;
+                this.TextBox_VoiceClarity.IsEnabled = false;
+                this.Button_VoiceClarity.IsEnabled = false;
+                Slider_Noise.IsEnabled = false;
+                this.TextBox_Noise.IsEnabled = false;
+                this.Button_Noise.IsEnabled = false;
+            }
+
+            Zalrerel.CheckVoiceClarity(State);
+        }
+
+        private void Slider_VoiceClarity_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            TextBox_VoiceClarity.Text = ((int)Slider_VoiceClarity.Value).ToString();
+            Zalrerel.setVoiceClarity((uint)Slider_VoiceClarity.Value);
+        }
+
+        private void Slider_Noise_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            TextBox_Noise.Text = ((int)Slider_Noise.Value).ToString();
+            Zalrerel.setNoiseSuppression((uint)Slider_Noise.Value);
+        }
+
+        private void Button_VoiceClarity_Click(object sender, RoutedEventArgs e)
+        {
+            // Resets the slider to 5 through Slider_VoiceClarity_ValueChanged.
+            Slider_VoiceClarity.Value = 5;
+        }
+
+        private void Button_Noise_Click(object sender, RoutedEventArgs e)
+        {
+            // Resets the suppression to 10 dB through Slider_Noise_ValueChanged.
+            Slider_Noise.Value = 10;
+        }
+        #endregion
+
+        #region TabItem_SurroundMax
+        private void CheckBox_SurroundMax_Click(object sender, RoutedEventArgs e)
+        {
+            // Sent as 1 or 0, as UiLoadDataFromProfile sends it.
+            uint _surround_max = (CheckBox_SurroundMax.IsChecked == true ? (uint)1 : (uint)0);
+            Cmedia.CheckSurroundMax(_surround_max);
         }
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -521,6 +522,170 @@ namespace GH70_BranoZo
             if (profile.ProfileData[123] == 30) RadioButton_GM70_LED_Speed_Slow.IsChecked = true;
             if (profile.ProfileData[123] == 15) RadioButton_GM70_LED_Speed_Middle.IsChecked = true;
             if (profile.ProfileData[123] == 01) RadioButton_GM70_LED_Speed_Fast.IsChecked = true;
+        }
+
+        // Set before code-driven control changes (Apply, a profile picked on the left).
+        bool FirstLoad;
+        // The macro text Apply stores for the checked button.
+        string teststring;
+
+        // The functions a mouse button can take, in the order of the items of
+        // Combobox_GM70_ButtonSetting_Button1-8: their six bytes and their text.
+        static readonly byte[][] GM70_ButtonSetting_Functions =
+        {
+            new byte[] { 0x01, 0x01, 0, 0, 0, 0 },
+            new byte[] { 0x01, 0x02, 0, 0, 0, 0 },
+            new byte[] { 0x01, 0x04, 0, 0, 0, 0 },
+            new byte[] { 0x01, 0x08, 0, 0, 0, 0 },
+            new byte[] { 0x01, 0x10, 0, 0, 0, 0 },
+            new byte[] { 0x0B, 0, 0, 0, 0, 0 }
+        };
+        static readonly string[] GM70_ButtonSetting_FunctionNames = { "Left Click", "Right Click", "Middle Click", "Back", "Forward", "DPI Switch" };
+
+        /// <summary>
+        /// The table entry that six button bytes encode: the code in byte 0 and, for code 0x01,
+        /// the button mask in byte 1. -1 for a function not in the table.
+        /// </summary>
+        private static int GM70_ButtonSetting_FunctionIndex(byte[] function)
+        {
+            for (int i = 0; i < GM70_ButtonSetting_Functions.Length; i++)
+            {
+                if (function[0] == GM70_ButtonSetting_Functions[i][0] && (function[0] != 0x01 || function[1] == GM70_ButtonSetting_Functions[i][1]))
+                    return i;
+            }
+            return -1;
+        }
+
+        // Button n is set with Combobox_GM70_ButtonSetting_Button(n + 1).
+        private ComboBox GM70_ButtonSetting_ComboBox(int index)
+        {
+            return new ComboBox[] { Combobox_GM70_ButtonSetting_Button1, Combobox_GM70_ButtonSetting_Button2, Combobox_GM70_ButtonSetting_Button3, Combobox_GM70_ButtonSetting_Button4, Combobox_GM70_ButtonSetting_Button5, Combobox_GM70_ButtonSetting_Button6, Combobox_GM70_ButtonSetting_Button7, Combobox_GM70_ButtonSetting_Button8 }[index];
+        }
+
+        /// <summary>
+        /// Shows on the button the function its six bytes encode, or the bytes in hex for a
+        /// function not in the table, and selects that function in the button's combobox.
+        /// </summary>
+        private void GM70_ButtonSetting_ChangeButtonString(int index, ref RadioButton button, byte[] function)
+        {
+            int i = GM70_ButtonSetting_FunctionIndex(function);
+            button.Content = i >= 0 ? GM70_ButtonSetting_FunctionNames[i] : BitConverter.ToString(function, 0, 6);
+            GM70_ButtonSetting_ComboBox(index).SelectedIndex = i;
+        }
+
+        /// <summary>
+        /// The function picked in the button's combobox goes into its six bytes, which Apply
+        /// writes to profile bytes 60-107. The bytes stay as they are while the pick is the
+        /// function they already encode.
+        /// </summary>
+        private void GM70_ButtonSetting_SetFunction(int index, RadioButton button, byte[] function)
+        {
+            int pick = GM70_ButtonSetting_ComboBox(index).SelectedIndex;
+            if (pick >= 0 && pick != GM70_ButtonSetting_FunctionIndex(function))
+            {
+                Array.Copy(GM70_ButtonSetting_Functions[pick], function, 6);
+                GM70_ButtonSetting_ChangeButtonString(index, ref button, function);
+            }
+        }
+
+        private void Button_GM70_ButtonSetting_Button0_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(0, Button_GM70_ButtonSetting_Button0, GM70_ButtonFunction_0);
+        }
+
+        private void Button_GM70_ButtonSetting_Button1_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(1, Button_GM70_ButtonSetting_Button1, GM70_ButtonFunction_1);
+        }
+
+        private void Button_GM70_ButtonSetting_Button2_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(2, Button_GM70_ButtonSetting_Button2, GM70_ButtonFunction_2);
+        }
+
+        private void Button_GM70_ButtonSetting_Button3_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(3, Button_GM70_ButtonSetting_Button3, GM70_ButtonFunction_3);
+        }
+
+        private void Button_GM70_ButtonSetting_Button4_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(4, Button_GM70_ButtonSetting_Button4, GM70_ButtonFunction_4);
+        }
+
+        private void Button_GM70_ButtonSetting_Button5_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(5, Button_GM70_ButtonSetting_Button5, GM70_ButtonFunction_5);
+        }
+
+        private void Button_GM70_ButtonSetting_Button6_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(6, Button_GM70_ButtonSetting_Button6, GM70_ButtonFunction_6);
+        }
+
+        private void Button_GM70_ButtonSetting_Button7_Click(object sender, RoutedEventArgs e)
+        {
+            GM70_ButtonSetting_SetFunction(7, Button_GM70_ButtonSetting_Button7, GM70_ButtonFunction_7);
+        }
+
+        /// <summary>
+        /// SPI_SETMOUSE takes the two mouse thresholds and the acceleration; Windows' "Enhance
+        /// pointer precision" is acceleration 1 with thresholds 6 and 10, off is all 0.
+        /// </summary>
+        [DllImport("User32.dll", EntryPoint = "SystemParametersInfo")]
+        static extern bool SystemParametersInfo(uint uiAction, uint uiParam, int[] pvParam, uint fWinIni);
+        public const uint SPI_SETMOUSE = 0x0004;
+
+        private void CheckBox_GM70_Sensor_Enhance_pointer_precision_Checked(object sender, RoutedEventArgs e)
+        {
+            SystemParametersInfo(SPI_SETMOUSE, 0, new int[] { 6, 10, 1 }, 0);
+        }
+
+        private void CheckBox_GM70_Sensor_Enhance_pointer_precision_Unchecked(object sender, RoutedEventArgs e)
+        {
+            SystemParametersInfo(SPI_SETMOUSE, 0, new int[] { 0, 0, 0 }, 0);
+        }
+
+        private void RadioButton_GM70_Stage1_Checked(object sender, RoutedEventArgs e)
+        {
+            GM70_Sensor_ShowStage(0);
+        }
+
+        private void RadioButton_GM70_Stage2_Checked(object sender, RoutedEventArgs e)
+        {
+            GM70_Sensor_ShowStage(1);
+        }
+
+        private void RadioButton_GM70_Stage3_Checked(object sender, RoutedEventArgs e)
+        {
+            GM70_Sensor_ShowStage(2);
+        }
+
+        private void RadioButton_GM70_Stage4_Checked(object sender, RoutedEventArgs e)
+        {
+            GM70_Sensor_ShowStage(3);
+        }
+
+        // Stage n (0 to 3) keeps Y at byte 4 + 2n and X at 5 + 2n, as GM70_UILoadDataFromProfile
+        // reads them.
+        private void GM70_Sensor_ShowStage(int stage)
+        {
+            Slider_GM70_Sensor_Dpi0_X.Value = GM70CurrentProfile.ProfileData[5 + 2 * stage];
+            Slider_GM70_Sensor_Dpi0_Y.Value = GM70CurrentProfile.ProfileData[4 + 2 * stage];
+        }
+
+        private void Slider_GM70_Sensor_Dpi0_X_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            TextBox_GM70_Sensor_X.Text = ((int)Slider_GM70_Sensor_Dpi0_X.Value).ToString();
+            if (CheckBox_GM70_Sensor_Dpi0_LinkXY.IsChecked == true)
+                Slider_GM70_Sensor_Dpi0_Y.Value = Slider_GM70_Sensor_Dpi0_X.Value;
+        }
+
+        private void Slider_GM70_Sensor_Dpi0_Y_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            TextBox_GM70_Sensor_Y.Text = ((int)Slider_GM70_Sensor_Dpi0_Y.Value).ToString();
+            if (CheckBox_GM70_Sensor_Dpi0_LinkXY.IsChecked == true)
+                Slider_GM70_Sensor_Dpi0_X.Value = Slider_GM70_Sensor_Dpi0_Y.Value;
         }
     }
 }
