@@ -55,8 +55,8 @@ namespace GH70_BranoZo
         public int Speaker_SmartVolume_Level;
         public int Speaker_SmartVolume_Mode;
         public bool Speaker_SmartVolume_isUsed;
-        public int Speaker_VoiceClarity_Level;
-        public int Speaker_VoiceClarity_NoiseSuppression;
+        public int Speaker_VoiceClarity_Level = 5;
+        public int Speaker_VoiceClarity_NoiseSuppression = 10;
         public bool Speaker_VoiceClarity_isUsed;
         public bool Speaker_SurroundMax_isUsed;
 

@@ -58,6 +58,13 @@ namespace GH70_BranoZo
         /// uiParam carries the time in milliseconds, the same effect as calling SetDoubleClickTime.
         /// </summary>
         public const uint SPI_SETDOUBLECLICKTIME = 0x0020;
+        /// <summary>
+        /// SPI_SETMOUSE takes the two mouse thresholds and the acceleration; Windows' "Enhance
+        /// pointer precision" is acceleration 1 with thresholds 6 and 10, off is all 0.
+        /// </summary>
+        [DllImport("User32.dll", EntryPoint = "SystemParametersInfo")]
+        static extern bool SystemParametersInfo(uint uiAction, uint uiParam, int[] pvParam, uint fWinIni);
+        public const uint SPI_SETMOUSE = 0x0004;
 
         /// <summary>
         /// These are the standard Win32 message numbers and must keep these exact values. For

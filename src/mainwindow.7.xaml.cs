@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -627,14 +626,6 @@ namespace GH70_BranoZo
         {
             GM70_ButtonSetting_SetFunction(7, Button_GM70_ButtonSetting_Button7, GM70_ButtonFunction_7);
         }
-
-        /// <summary>
-        /// SPI_SETMOUSE takes the two mouse thresholds and the acceleration; Windows' "Enhance
-        /// pointer precision" is acceleration 1 with thresholds 6 and 10, off is all 0.
-        /// </summary>
-        [DllImport("User32.dll", EntryPoint = "SystemParametersInfo")]
-        static extern bool SystemParametersInfo(uint uiAction, uint uiParam, int[] pvParam, uint fWinIni);
-        public const uint SPI_SETMOUSE = 0x0004;
 
         private void CheckBox_GM70_Sensor_Enhance_pointer_precision_Checked(object sender, RoutedEventArgs e)
         {
