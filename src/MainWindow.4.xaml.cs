@@ -317,23 +317,9 @@ namespace GH70_BranoZo
                     break;
             }
 
-            switch (GH70ProfileData.Mic_MagicVoice_Mode)
-            {
-                // Unlike the other codes in this method, 0 is a real selection here. A zero in the
-                // profile therefore always checks a button.
-                case 0:
-                    RadioButton_Monster.IsChecked = true;
-                    break;
-                case 1:
-                    RadioButton_Cartoon.IsChecked = true;
-                    break;
-                case 2:
-                    RadioButton_Male.IsChecked = true;
-                    break;
-                case 3:
-                    RadioButton_Female.IsChecked = true;
-                    break;
-            }
+            // Unlike the other codes in this method, 0 is a real selection here. A zero in the
+            // profile therefore always checks a button.
+            Mic_MagicVoice_Check(GH70ProfileData.Mic_MagicVoice_Mode);
 
             if (GH70ProfileData.Mic_MagicVoice_isUsed)
             {

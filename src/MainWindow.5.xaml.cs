@@ -470,6 +470,28 @@ namespace GH70_BranoZo
         {
             Cmedia.RadioMagicVoice((uint)3);
         }
+
+        /// <summary>
+        /// Checks the voice of a magic voice code, 0 to 3; any other code checks none.
+        /// </summary>
+        private void Mic_MagicVoice_Check(int Mode)
+        {
+            switch (Mode)
+            {
+                case 0:
+                    RadioButton_Monster.IsChecked = true;
+                    break;
+                case 1:
+                    RadioButton_Cartoon.IsChecked = true;
+                    break;
+                case 2:
+                    RadioButton_Male.IsChecked = true;
+                    break;
+                case 3:
+                    RadioButton_Female.IsChecked = true;
+                    break;
+            }
+        }
         #endregion
 
         /// <summary>

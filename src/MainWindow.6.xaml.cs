@@ -563,23 +563,7 @@ namespace GH70_BranoZo
                 CheckBox_Xear_Magic_Voice.IsChecked = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MAGIC_VOICE_ENABLE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT) == 1;
 
                 Value = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MAGIC_VOICE_MODE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
-                switch (Value)
-                {
-                    case 0:
-                        RadioButton_Monster.IsChecked = true;
-                        break;
-                    case 1:
-                        RadioButton_Cartoon.IsChecked = true;
-                        break;
-                    case 2:
-                        RadioButton_Male.IsChecked = true;
-                        break;
-                    case 3:
-                        RadioButton_Female.IsChecked = true;
-                        break;
-                    default:
-                        break;
-                }
+                Mic_MagicVoice_Check(Value);
                 return;
             }
         }
