@@ -321,6 +321,7 @@ namespace GH70_BranoZo
             // profile therefore always checks a button.
             Mic_MagicVoice_Check(GH70ProfileData.Mic_MagicVoice_Mode);
 
+            CheckBox_Xear_Magic_Voice.IsChecked = GH70ProfileData.Mic_MagicVoice_isUsed;
             if (GH70ProfileData.Mic_MagicVoice_isUsed)
             {
                 Cmedia.CheckMicmagicvoice((uint)1);

@@ -73,6 +73,11 @@ namespace GH70_BranoZo
         public static void SLIDER_Volume_ValueChanged_Mic(int Volume, int Channel)
         {
             Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, Channel);
+            if (Channel == -1)
+            {
+                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, 0);
+                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, 1);
+            }
         }
 
         public static void Mute_Mic(bool bMute)

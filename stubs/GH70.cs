@@ -1,4 +1,4 @@
-// Stand-in for the GH70 headset's HID interface (LEDs, microphone level, device presence).
+// Stand-in for the GH70 headset's HID interface (LEDs, ADC level, device presence).
 // It keeps the state the calls set; the attached devices are the headset and a wired GM70 mouse.
 namespace GH70_BranoZo
 {
