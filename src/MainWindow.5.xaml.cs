@@ -472,7 +472,8 @@ namespace GH70_BranoZo
         }
 
         /// <summary>
-        /// Checks the voice of a magic voice code, 0 to 3; any other code leaves the buttons as they were.
+        /// Checks the voice of a magic voice code, 0 to 3; any other code leaves the buttons as
+        /// they were.
         /// </summary>
         private void Mic_MagicVoice_Check(int Mode)
         {
