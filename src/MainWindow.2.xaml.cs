@@ -108,6 +108,7 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
             string appPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             appPath += @"\PELRAVEL\PELRAVELGamingCenter\";
             string GH70defaultProfile = appPath + "GH70Config";
+            Stream TextReader = null;
             try
             {
 
@@ -117,7 +118,7 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
                 }
 
                 XmlSerializer deserializer = new XmlSerializer(typeof(GH70_Profile));
-                Stream TextReader = File.Open(GH70defaultProfile, FileMode.Open);
+                TextReader = File.Open(GH70defaultProfile, FileMode.Open);
                 GH70_Profile newProfile = (GH70_Profile)deserializer.Deserialize(TextReader);
                 newProfile.ProfilePath = GH70defaultProfile;
                 newProfile.ProfileName = System.IO.Path.GetFileNameWithoutExtension(GH70defaultProfile);
@@ -127,6 +128,7 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
             }
             catch (Exception ex)
             {
+                TextReader?.Dispose();
                 CurrentProfileData = new GH70_Profile();
                 CurrentProfileData.writeXML(GH70defaultProfile);
             }
@@ -233,6 +235,7 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
                 foreach (XmlNode xmlNode in xmlNodeList)
                 {
                     string LU_AppName = "", LU_AppVer = "", LU_AppPath = "", AppVers = "";
+                    Status = false;
 
                     if (xmlNode["Name"] != null)
                     {
@@ -304,12 +307,12 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
         {
             try
             {
-                if (File.Exists("C:\\PELRAVEL\\PELRAVELGamingCenter\\GamingCenter.exe"))
+                if (File.Exists("C:\\PELRAVEL\\PELRAVELGamingCenter\\Resources\\GamingCenter.exe"))
                 {
-                    File.Delete("C:\\PELRAVEL\\PELRAVELGamingCenter\\GamingCenter.exe");
+                    File.Delete("C:\\PELRAVEL\\PELRAVELGamingCenter\\Resources\\GamingCenter.exe");
                 }
                 WebClient client = new WebClient();
-                client.DownloadFile("http:\\\\liveupdate.example/autobios/DVD/UTILITY/GAMING_CENTER/SUtility.exe", "C:\\PELRAVEL\\PELRAVELGamingCenter\\Resources\\GamingCenter.exe");
+                client.DownloadFile("https:\\\\liveupdate.example/autobios/DVD/UTILITY/GAMING_CENTER/SUtility.exe", "C:\\PELRAVEL\\PELRAVELGamingCenter\\Resources\\GamingCenter.exe");
             }
             catch (Exception ex) { }
         }
@@ -404,33 +407,37 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
             {
                 //input 0-9
             }
-            else if (e.Key == Key.Back || e.Key == Key.Delete || e.Key == Key.Left || e.Key == Key.Right)
+            else if (e.Key == Key.Back || e.Key == Key.Delete || e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Tab)
             {
             }
             else
             {
-                e.Handled = false;
+                e.Handled = true;
             }
         }
 
         private void TextBox_GM70_TextChanged(object sender, TextChangedEventArgs e)
         {
-            byte inputValue;
+            uint inputValue;
 
-            if (byte.TryParse((sender as TextBox).Text, out inputValue))
+            if (uint.TryParse((sender as TextBox).Text, out inputValue))
             {
                 if (inputValue > 255)
+                {
+                    // The text set here comes back through this handler as 255.
                     (sender as TextBox).Text = "255";
+                    return;
+                }
                 switch ((sender as TextBox).Name)
                 {
                     case "TextBox_GM70_R":
-                        ValueR_GM70 = inputValue;
+                        ValueR_GM70 = (byte)inputValue;
                         break;
                     case "TextBox_GM70_G":
-                        ValueG_GM70 = inputValue;
+                        ValueG_GM70 = (byte)inputValue;
                         break;
                     case "TextBox_GM70_B":
-                        ValueB_GM70 = inputValue;
+                        ValueB_GM70 = (byte)inputValue;
                         break;
                 }
 
@@ -479,23 +486,27 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
 
         private void TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            byte inputValue;
+            uint inputValue;
 
-            if (byte.TryParse((sender as TextBox).Text, out inputValue))
+            if (uint.TryParse((sender as TextBox).Text, out inputValue))
             {
                 if (inputValue > 255)
+                {
+                    // The text set here comes back through this handler as 255.
                     (sender as TextBox).Text = "255";
+                    return;
+                }
 
                 switch ((sender as TextBox).Name)
                 {
                     case "TextBox_R":
-                        ValueR = inputValue;
+                        ValueR = (byte)inputValue;
                         break;
                     case "TextBox_G":
-                        ValueG = inputValue;
+                        ValueG = (byte)inputValue;
                         break;
                     case "TextBox_B":
-                        ValueB = inputValue;
+                        ValueB = (byte)inputValue;
                         break;
                 }
 

@@ -383,8 +383,11 @@ namespace GH70_BranoZo
 
         private void Button_SetVol_Mic_In_Click(object sender, RoutedEventArgs e)
         {
-            Cmedia.SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Mic_In.Text), -1);
-            Slider_Volume_Mic_In.Value = int.Parse(TextBox_Volume_Mic_In.Text);
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Mic_In.Text, out volume))
+                return;
+            Cmedia.SLIDER_Volume_ValueChanged_Mic(volume, -1);
+            Slider_Volume_Mic_In.Value = volume;
             Master_GotFocus_Mic = false;
         }
 
@@ -407,14 +410,20 @@ namespace GH70_BranoZo
 
         private void Button_SetVol_Monitor_Left_Click(object sender, RoutedEventArgs e)
         {
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Monitort_Left.Text), 0);
-            Slider_Volume_Monitor_Left.Value = int.Parse(TextBox_Volume_Monitort_Left.Text);
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Monitort_Left.Text, out volume))
+                return;
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, 0);
+            Slider_Volume_Monitor_Left.Value = volume;
         }
 
         private void Button_SetVol_Monitor_Right_Click(object sender, RoutedEventArgs e)
         {
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(int.Parse(TextBox_Volume_Monitor_Right.Text), 1);
-            Slider_Volume_Monitor_Right.Value = int.Parse(TextBox_Volume_Monitor_Right.Text);
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Monitor_Right.Text, out volume))
+                return;
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, 1);
+            Slider_Volume_Monitor_Right.Value = volume;
         }
 
         private void CheckBox_Mute_Monitor_Click(object sender, RoutedEventArgs e)
@@ -683,13 +692,16 @@ namespace GH70_BranoZo
 
         private void Button_SetVol_Master_Click(object sender, RoutedEventArgs e)
         {
-            // int.Parse throws on empty or non-numeric text, before anything reaches the driver or
-            // the slider.
-            Cmedia.SLIDER_Volume_ValueChanged(int.Parse(TextBox_Volume_Master.Text), - 1);//輸入主音量
-            Slider_Volume_Master.Value = int.Parse(TextBox_Volume_Master.Text);            
-            // Snapshot taken after the master slider holds the typed value, so S1 is the new
-            // master level and later drags scale left and right from this point.
+            // Empty or non-numeric text stays in the box, and nothing reaches the driver or the
+            // slider.
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Master.Text, out volume))
+                return;
+            Cmedia.SLIDER_Volume_ValueChanged(volume, - 1);//輸入主音量
+            // Snapshot taken before the master slider takes the typed value, so S1 is the old
+            // master level and left and right are scaled by their share of it.
             S1 = (int)Slider_Volume_Master.Value; S2 = (int)Slider_Volume_Front_Left.Value; S3 = (int)Slider_Volume_Front_Right.Value;//主音量滑桿、左聲道滑桿、右聲道滑桿
+            Slider_Volume_Master.Value = volume;            
                         if ((int)Slider_Volume_Master.Value == (int)Slider_Volume_Front_Left.Value )
                         {
                             Slider_Volume_Front_Left.Value = Slider_Volume_Master.Value;                            
@@ -711,17 +723,22 @@ namespace GH70_BranoZo
 
         private void Button_SetVol_Front_Left_Click(object sender, RoutedEventArgs e)
         {
-            // The same parse rule applies: empty or non-numeric text throws before the driver
-            // call.
-            Cmedia.SLIDER_Volume_ValueChanged(int.Parse(TextBox_Volume_Front_Left.Text), 0);// front Left Volumen
-            Slider_Volume_Front_Left.Value = int.Parse(TextBox_Volume_Front_Left.Text);
+            // The same parse rule applies: empty or non-numeric text sets nothing.
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Front_Left.Text, out volume))
+                return;
+            Cmedia.SLIDER_Volume_ValueChanged(volume, 0);// front Left Volumen
+            Slider_Volume_Front_Left.Value = volume;
             Left_GotFocus = false;
         }
 
         private void Button_SetVol_Right_Click(object sender, RoutedEventArgs e)
         {
-            Cmedia.SLIDER_Volume_ValueChanged(int.Parse(TextBox_Volume_Front_Right.Text), 1);// fron Right Volumen
-            Slider_Volume_Front_Right.Value = int.Parse(TextBox_Volume_Front_Right.Text);
+            int volume;
+            if (!int.TryParse(TextBox_Volume_Front_Right.Text, out volume))
+                return;
+            Cmedia.SLIDER_Volume_ValueChanged(volume, 1);// fron Right Volumen
+            Slider_Volume_Front_Right.Value = volume;
             Right_GotFocus = false;
         }
 
