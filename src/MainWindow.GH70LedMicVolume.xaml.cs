@@ -257,7 +257,7 @@ namespace GH70_BranoZo
         }
         #endregion
 
-        #region Speaskers
+        #region Speakers
         private void RadioButton_GH70_Speakers_SoundOption_Click(object sender, RoutedEventArgs e)
         {
             TabItem_VolumeControl.IsSelected = true;
@@ -509,7 +509,7 @@ namespace GH70_BranoZo
         /// return. Each pass queues ReadData on the dispatcher without waiting, about 100 times a
         /// second at 10 ms, so a ReadData that takes longer than that lets queued calls build up.
         /// </summary>
-        public void IlluminationTest()
+        public void ReadDataLoop()
         {
             while (true)
             {
@@ -520,11 +520,11 @@ namespace GH70_BranoZo
 
         public void ReadData()
         {
-            int a1 = 0;
-            a1 = Cmedia.ReadDataFromDriver(3, -1);//Mute
+            int value = 0;
+            value = Cmedia.ReadDataFromDriver(3, -1);//Mute
             // Only a value of 1 counts as muted; any other value the driver returns clears the
             // box.
-            if (a1 == 1)
+            if (value == 1)
             {
                 CheckBox_Mute.IsChecked = true;
             }
@@ -537,28 +537,28 @@ namespace GH70_BranoZo
             // the louder of left and right instead.
             if (!UI_Slider_Control)
             {
-                a1 = Cmedia.ReadDataFromDriver(4, -1);//Master Volumen
+                value = Cmedia.ReadDataFromDriver(4, -1);//Master Volumen
                 // A text box is not overwritten while its focus flag shows the user editing it.
-                if (Master_GotFocus!=true) { TextBox_Volume_Master.Text = a1.ToString(); };//讀值存這
-                Slider_Volume_Master.Value = a1;
-                Slider_GH70_Easy_SpeaksersVolume.Value = a1;
+                if (Master_GotFocus!=true) { TextBox_Volume_Master.Text = value.ToString(); };//讀值存這
+                Slider_Volume_Master.Value = value;
+                Slider_GH70_Easy_SpeaksersVolume.Value = value;
 
-                a1 = Cmedia.ReadDataFromDriver(4, 0);// front Left Volumen                             
-                if (Left_GotFocus!=true) { TextBox_Volume_Front_Left.Text = a1.ToString(); };
-                Slider_Volume_Front_Left.Value = a1;
+                value = Cmedia.ReadDataFromDriver(4, 0);// front Left Volumen                             
+                if (Left_GotFocus!=true) { TextBox_Volume_Front_Left.Text = value.ToString(); };
+                Slider_Volume_Front_Left.Value = value;
                 
-                a1 = Cmedia.ReadDataFromDriver(4, 1);// fron Right Volumen                           
-                if (Right_GotFocus!=true) { TextBox_Volume_Front_Right.Text = a1.ToString(); };                 
-                Slider_Volume_Front_Right.Value = a1;
+                value = Cmedia.ReadDataFromDriver(4, 1);// fron Right Volumen                           
+                if (Right_GotFocus!=true) { TextBox_Volume_Front_Right.Text = value.ToString(); };                 
+                Slider_Volume_Front_Right.Value = value;
 
                 // When both channels equal the master level, that level is written back to the
                 // driver on every poll.
                 if (((int)Slider_Volume_Front_Left.Value == (int)Slider_Volume_Master.Value) &&
                         ((int)Slider_Volume_Front_Right.Value == (int)Slider_Volume_Master.Value))
                     {                        
-                        int a3 = (int)Slider_Volume_Master.Value;
-                            Cmedia.SLIDER_Volume_ValueChanged(a3,-1);//輸入主音量
-                            if (Master_GotFocus != true) { TextBox_Volume_Master.Text = a3.ToString(); };//讀值存這
+                        int master = (int)Slider_Volume_Master.Value;
+                            Cmedia.SLIDER_Volume_ValueChanged(master,-1);//輸入主音量
+                            if (Master_GotFocus != true) { TextBox_Volume_Master.Text = master.ToString(); };//讀值存這
                             if (Left_GotFocus != true) { TextBox_Volume_Front_Left.Text = ((int)Slider_Volume_Front_Left.Value).ToString(); };
                             if (Right_GotFocus != true) { TextBox_Volume_Front_Right.Text = ((int)Slider_Volume_Front_Right.Value).ToString(); };
                             
@@ -581,8 +581,8 @@ namespace GH70_BranoZo
             }
 
             //Mic
-            a1 = Cmedia.ReadDataFromDriver(34, -1);//Mute
-            if (a1 == 1)
+            value = Cmedia.ReadDataFromDriver(34, -1);//Mute
+            if (value == 1)
             {
                 CheckBox_Mute_Mic_In.IsChecked = true;
             }
@@ -591,8 +591,8 @@ namespace GH70_BranoZo
                 CheckBox_Mute_Mic_In.IsChecked = false;
             }
 
-            a1 = Cmedia.ReadDataFromDriver(18, -1);//Surround on or off
-            if (a1 == 1)
+            value = Cmedia.ReadDataFromDriver(18, -1);//Surround on or off
+            if (value == 1)
             {
                 CheckBox_Surround.IsChecked = true;
                 RadioButton_Music.IsEnabled = true;
@@ -617,10 +617,10 @@ namespace GH70_BranoZo
                 RadioButton_Small.IsEnabled = false;
             }
             
-            a1 = Cmedia.ReadDataFromDriver(33, -1);// Volumen
-            if (Master_GotFocus_Mic != true) { TextBox_Volume_Mic_In.Text = a1.ToString(); };//讀值存這
-            Slider_Volume_Mic_In.Value = a1;
-            Slider_GH70_Easy_MicVolume.Value = a1;
+            value = Cmedia.ReadDataFromDriver(33, -1);// Volumen
+            if (Master_GotFocus_Mic != true) { TextBox_Volume_Mic_In.Text = value.ToString(); };//讀值存這
+            Slider_Volume_Mic_In.Value = value;
+            Slider_GH70_Easy_MicVolume.Value = value;
         }
         private void Slider_Volume_Master_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {

@@ -19,31 +19,31 @@ namespace GH70_BranoZo
         /// </summary>
         public void TabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int leftVolume;
+            int volume;
             if (TabItem_VolumeControl.IsSelected == true)
             {
-                // leftVolume is reused for three readings: master for both channels, then left,
-                // then right.
-                leftVolume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
-                TextBox_Volume_Master.Text = leftVolume.ToString();
+                // volume is reused for three readings: master for both channels, then left, then
+                // right.
+                volume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+                TextBox_Volume_Master.Text = volume.ToString();
                 // The range is set before Value because RangeBase coerces Value into
                 // Minimum..Maximum. Without this, a reading such as 80 could be clipped by a
                 // narrower range still in place.
                 Slider_Volume_Master.Minimum = 0;
                 Slider_Volume_Master.Maximum = 100;
-                Slider_Volume_Master.Value = leftVolume;
+                Slider_Volume_Master.Value = volume;
 
-                leftVolume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
-                TextBox_Volume_Front_Left.Text = leftVolume.ToString();
+                volume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
+                TextBox_Volume_Front_Left.Text = volume.ToString();
                 Slider_Volume_Front_Left.Minimum = 0;
                 Slider_Volume_Front_Left.Maximum = 100;
-                Slider_Volume_Front_Left.Value = leftVolume;
+                Slider_Volume_Front_Left.Value = volume;
 
-                leftVolume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
-                TextBox_Volume_Front_Right.Text = leftVolume.ToString();
+                volume = Zalrerel.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
+                TextBox_Volume_Front_Right.Text = volume.ToString();
                 Slider_Volume_Front_Right.Minimum = 0;
                 Slider_Volume_Front_Right.Maximum = 100;
-                Slider_Volume_Front_Right.Value = leftVolume;
+                Slider_Volume_Front_Right.Value = volume;
 
                 return;
             }
@@ -207,12 +207,12 @@ namespace GH70_BranoZo
             {
                 #region State
                 {
-                    int Rate;
-                    Rate = Zalrerel.ReadDataFromDriver(
+                    int State;
+                    State = Zalrerel.ReadDataFromDriver(
                        (int)DEFINE_DATA_STS.DEFINE_SURROUND_SOUND_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
                     // Hidden, unlike Collapsed, keeps the layout space of the Music and Movie
                     // buttons. The room-size buttons stay visible and are only disabled.
-                    switch (Rate)
+                    switch (State)
                     {
                         case (int)Zalrerel.DEFINE_SURROUND_ENABLE_STS.DEFINE_ENABLE:
                             this.CheckBox_Surround.IsChecked = true;

@@ -21,31 +21,31 @@ namespace GH70_BranoZo
                 // The section name is "Profile" plus the 1-based profile, then "_" plus the
                 // 1-based button. For example, profile index 2 with Button3 checked gives
                 // "Profile3_4".
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_1", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_1", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button1.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_2", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_2", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button2.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_3", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_3", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button3.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_4", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_4", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button4.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_5", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_5", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button5.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_6", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_6", "MacroString", MacroString);
             }
             else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button6.IsChecked)
             {
-                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_7", "MacroString", teststring);
+                Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_7", "MacroString", MacroString);
             }
 
             // CurrentProfileTmp is the profile last loaded into the UI, set in
@@ -416,12 +416,12 @@ namespace GH70_BranoZo
                 }
             }
 
-            byte sensor;
+            byte ledStyle;
             // The low nibble of byte 12 holds the LED style. For example, 0x37 gives 7.
-            sensor = (byte)(profile.ProfileData[12] & 0x0F);
+            ledStyle = (byte)(profile.ProfileData[12] & 0x0F);
             // Style 7 is split into several list entries by byte 130. An unlisted value there
             // leaves the selection unchanged.
-            if (sensor == 0x07)
+            if (ledStyle == 0x07)
             {
                 switch (profile.ProfileData[130])
                 {
@@ -442,14 +442,14 @@ namespace GH70_BranoZo
                         break;
                 }
             }
-            else if (sensor == 0x06)
+            else if (ledStyle == 0x06)
             {
                 ComboBox_GM70_LED_StyleSelect.SelectedIndex = 5;
             }
             else
             {
                 // Any other style code is used directly as the list index.
-                ComboBox_GM70_LED_StyleSelect.SelectedIndex = sensor;
+                ComboBox_GM70_LED_StyleSelect.SelectedIndex = ledStyle;
             }
 
             SolidColorBrush[] FirstColor = new SolidColorBrush[11];
@@ -526,7 +526,7 @@ namespace GH70_BranoZo
         // Set before code-driven control changes (Apply, a profile picked on the left).
         bool FirstLoad;
         // The macro text Apply stores for the checked button.
-        string teststring;
+        string MacroString;
 
         // The functions a mouse button can take, in the order of the items of
         // Combobox_GM70_ButtonSetting_Button1-8: their six bytes and their text.

@@ -82,13 +82,13 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
             notifyIcon1.MouseDoubleClick +=
                 new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDoubleClick);
 
-            ThreadStart_Test = IlluminationTest;
-            Thread_Test = new Thread(ThreadStart_Test);
+            ThreadStart_ReadData = ReadDataLoop;
+            Thread_ReadData = new Thread(ThreadStart_ReadData);
 
             Cmedia_Init();
 
-            Thread_Test = new Thread(ThreadStart_Test);
-            Thread_Test.Start();
+            Thread_ReadData = new Thread(ThreadStart_ReadData);
+            Thread_ReadData.Start();
             InitializeComponent();
             this.DisplayChangeUpdateUISize();
             this.WindowStartupLocation = WindowStartupLocation.CenterScreen;

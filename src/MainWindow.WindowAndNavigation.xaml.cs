@@ -25,23 +25,23 @@ namespace GH70_BranoZo
             }
             else if (msg == WM_QUERYENDSESSION)
             {
-                // Session end and close all end the same way. Thread_Test is stopped if it exists,
-                // then Environment.Exit(0) ends the process, so nothing after it runs.
-                if (Thread_Test != null)
-                    Thread_Test.Abort();
+                // Session end and close all end the same way. Thread_ReadData is stopped if it
+                // exists, then Environment.Exit(0) ends the process, so nothing after it runs.
+                if (Thread_ReadData != null)
+                    Thread_ReadData.Abort();
                 Environment.Exit(0);
             }
             else if (msg == WM_ENDSESSION)
             {
-                if (Thread_Test != null)
-                    Thread_Test.Abort();
+                if (Thread_ReadData != null)
+                    Thread_ReadData.Abort();
                 Environment.Exit(0);
 
             }
             else if (msg == WM_CLOSE)
             {
-                if (Thread_Test != null)
-                    Thread_Test.Abort();
+                if (Thread_ReadData != null)
+                    Thread_ReadData.Abort();
                 Environment.Exit(0);
             }
             else if (msg == Cmedia.WM_SHOWAPP)
@@ -366,22 +366,22 @@ namespace GH70_BranoZo
 
         private void Button_Close_Click(object sender, RoutedEventArgs e)
         {
-            if (Thread_Test != null)
-                Thread_Test.Abort();
+            if (Thread_ReadData != null)
+                Thread_ReadData.Abort();
             Environment.Exit(0);
 
         }
 
         private void Menu_CloseAPP(object sender, EventArgs e)
         {
-            if (Thread_Test != null)
-                Thread_Test.Abort();
+            if (Thread_ReadData != null)
+                Thread_ReadData.Abort();
             Environment.Exit(0);
         }
         private void CloseAPP()
         {
-            if (Thread_Test != null)
-                Thread_Test.Abort();
+            if (Thread_ReadData != null)
+                Thread_ReadData.Abort();
             Environment.Exit(0);
         }
 
@@ -419,18 +419,18 @@ namespace GH70_BranoZo
         #region Menu 選項
         private void RadioButten_GH70_Checked(object sender, RoutedEventArgs e)
         {
-            int micvolume = Cmedia.ReadDataFromDriver(4, -1);
-            int speakervolume = Cmedia.ReadDataFromDriver(33, 0);
+            int speakervolume = Cmedia.ReadDataFromDriver(4, -1);
+            int micvolume = Cmedia.ReadDataFromDriver(33, 0);
 
             // Minimum and Maximum are set before Value so WPF does not clamp the new value to an
             // older range.
             Slider_GH70_Easy_SpeaksersVolume.Minimum = 0;
             Slider_GH70_Easy_SpeaksersVolume.Maximum = 100;
-            Slider_GH70_Easy_SpeaksersVolume.Value = micvolume;
+            Slider_GH70_Easy_SpeaksersVolume.Value = speakervolume;
 
             Slider_GH70_Easy_MicVolume.Minimum = 0;
             Slider_GH70_Easy_MicVolume.Maximum = 100;
-            Slider_GH70_Easy_MicVolume.Value = speakervolume;
+            Slider_GH70_Easy_MicVolume.Value = micvolume;
 
             // Page codes set in this file: 1 headset easy page, 2 mouse easy page, 4 headset page,
             // 5 mouse page.

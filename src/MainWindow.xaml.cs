@@ -152,12 +152,12 @@ namespace GH70_BranoZo
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         //          notifyIcon and ContextMenu end 2015/9/2
 
-        ThreadStart ThreadStart_Test;
+        ThreadStart ThreadStart_ReadData;
         /// <summary>
         /// A Thread that is not marked IsBackground keeps the process running after the window has
         /// closed.
         /// </summary>
-        Thread Thread_Test;
+        Thread Thread_ReadData;
 
         bool bSlider1MouseLeftButtonDown = false;
         bool bSlider2MouseLeftButtonDown = false;
