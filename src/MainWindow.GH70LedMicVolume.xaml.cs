@@ -449,12 +449,12 @@ namespace GH70_BranoZo
 
         private void CheckBox_Xear_Magic_Voice_Checked(object sender, RoutedEventArgs e)
         {
-            Cmedia.CheckMicmagicvoice((uint)1);
+            Cmedia.CheckMicmagicvoice(1);
         }
 
         private void CheckBox_Xear_Magic_Voice_Unchecked(object sender, RoutedEventArgs e)
         {
-            Cmedia.CheckMicmagicvoice((uint)0);
+            Cmedia.CheckMicmagicvoice(0);
         }
 
         /// <summary>
@@ -462,22 +462,22 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_Monster_Checked(object sender, RoutedEventArgs e)
         {
-            Cmedia.RadioMagicVoice((uint)0);
+            Cmedia.RadioMagicVoice(0);
         }
 
         private void RadioButton_Cartoon_Checked(object sender, RoutedEventArgs e)
         {
-            Cmedia.RadioMagicVoice((uint)1);
+            Cmedia.RadioMagicVoice(1);
         }
 
         private void RadioButton_Male_Checked(object sender, RoutedEventArgs e)
         {
-            Cmedia.RadioMagicVoice((uint)2);
+            Cmedia.RadioMagicVoice(2);
         }
 
         private void RadioButton_Female_Checked(object sender, RoutedEventArgs e)
         {
-            Cmedia.RadioMagicVoice((uint)3);
+            Cmedia.RadioMagicVoice(3);
         }
 
         /// <summary>
@@ -744,11 +744,8 @@ namespace GH70_BranoZo
 
         private void CheckBox_Mute_Master_Click(object sender, RoutedEventArgs e)
         {
-            bool ReadMute;
             // IsChecked is nullable; an indeterminate state counts as unmuted.
-            if (CheckBox_Mute.IsChecked == true)
-            { ReadMute = true; } else { ReadMute = false; }
-            Cmedia.Mute(ReadMute);
+            Cmedia.Mute(CheckBox_Mute.IsChecked == true);
         }
     }   
 }

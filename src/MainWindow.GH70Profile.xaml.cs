@@ -268,8 +268,7 @@ namespace GH70_BranoZo
 
             // The value is taken from the checkbox just set, where a null state counts as off. The
             // device receives the flag as 1 or 0.
-            uint _surround_max = (CheckBox_SurroundMax.IsChecked == true ? (uint)1 : (uint)0);
-            Cmedia.CheckSurroundMax(_surround_max);
+            Cmedia.CheckSurroundMax(CheckBox_SurroundMax.IsChecked == true ? 1u : 0u);
 
             Slider_Volume_Mic_In.Value = GH70ProfileData.Mic_Volume_VolIn;
             // This is copied from the mic-in slider after that slider is set, not from the
@@ -324,11 +323,11 @@ namespace GH70_BranoZo
             CheckBox_Xear_Magic_Voice.IsChecked = GH70ProfileData.Mic_MagicVoice_isUsed;
             if (GH70ProfileData.Mic_MagicVoice_isUsed)
             {
-                Cmedia.CheckMicmagicvoice((uint)1);
+                Cmedia.CheckMicmagicvoice(1);
             }
             else
             {
-                Cmedia.CheckMicmagicvoice((uint)0);
+                Cmedia.CheckMicmagicvoice(0);
             }
 
             // The mode is sent after the on/off flag, and it is sent whether or not the effect is

@@ -578,8 +578,7 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_44_Checked(object sender, RoutedEventArgs e)
         {
-            uint SampleRate = 44100;
-            Zalrerel.DriverPropertyInit_SampleRate(SampleRate);
+            Zalrerel.DriverPropertyInit_SampleRate(44100);
 
             Image_Speakers_SampleRate.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_441KHz.png"));
 
@@ -587,24 +586,21 @@ namespace GH70_BranoZo
 
         private void RadioButton_48_Checked(object sender, RoutedEventArgs e)
         {
-            uint SampleRate = 48000;
-            Zalrerel.DriverPropertyInit_SampleRate(SampleRate);
+            Zalrerel.DriverPropertyInit_SampleRate(48000);
 
             Image_Speakers_SampleRate.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_48KHz.png"));
         }
 
         private void RadioButton_88_Checked(object sender, RoutedEventArgs e)
         {
-            uint SampleRate = 88200;
-            Zalrerel.DriverPropertyInit_SampleRate(SampleRate);
+            Zalrerel.DriverPropertyInit_SampleRate(88200);
 
             Image_Speakers_SampleRate.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_882KHz.png"));
         }
 
         private void RadioButton_96_Checked(object sender, RoutedEventArgs e)
         {
-            uint SampleRate = 96000;
-            Zalrerel.DriverPropertyInit_SampleRate(SampleRate);
+            Zalrerel.DriverPropertyInit_SampleRate(96000);
 
             Image_Speakers_SampleRate.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_96KHz.png"));
         }
@@ -615,16 +611,14 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_16_Checked(object sender, RoutedEventArgs e)
         {
-            uint BitDepth = 16;
-            Zalrerel.DriverPropertyInit_BitDepth(BitDepth);
+            Zalrerel.DriverPropertyInit_BitDepth(16);
 
             Image_Speakers_BitDepth.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_16Bits.png"));
         }
 
         private void RadioButton_24_Checked(object sender, RoutedEventArgs e)
         {
-            uint BitDepth = 24;
-            Zalrerel.DriverPropertyInit_BitDepth(BitDepth);
+            Zalrerel.DriverPropertyInit_BitDepth(24);
 
             Image_Speakers_BitDepth.Source = new BitmapImage(new Uri("pack://application:,,,/Pic/gh70/SampleRate/Res_Diagram_24Bits.png"));
         }
@@ -950,14 +944,12 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_Music_Checked(object sender, RoutedEventArgs e)
         {
-            int Mode = (int)Zalrerel.SURROUND_MODE_STS.DEFINE_MUSIC_MODE;
-            Zalrerel.DriverPropertyInit_Mode(Mode);
+            Zalrerel.DriverPropertyInit_Mode((int)Zalrerel.SURROUND_MODE_STS.DEFINE_MUSIC_MODE);
         }
 
         private void RadioButton_Movie_Checked(object sender, RoutedEventArgs e)
         {
-            int Mode = (int)Zalrerel.SURROUND_MODE_STS.DEFINE_MOVIE_MODE;
-            Zalrerel.DriverPropertyInit_Mode(Mode);
+            Zalrerel.DriverPropertyInit_Mode((int)Zalrerel.SURROUND_MODE_STS.DEFINE_MOVIE_MODE);
         }
 
         /// <summary>
@@ -966,20 +958,17 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_Big_Checked(object sender, RoutedEventArgs e)
         {
-            int RoomSize = (int)Zalrerel.SURROUND_SCALE_STS.DEFINE_BIG_ROOM;
-            Zalrerel.DriverPropertyInit_RoomSize(RoomSize);
+            Zalrerel.DriverPropertyInit_RoomSize((int)Zalrerel.SURROUND_SCALE_STS.DEFINE_BIG_ROOM);
         }
 
         private void RadioButton_Middle_Checked(object sender, RoutedEventArgs e)
         {
-            int RoomSize = (int)Zalrerel.SURROUND_SCALE_STS.DEFINE_MIDDLE_ROOM;
-            Zalrerel.DriverPropertyInit_RoomSize(RoomSize);
+            Zalrerel.DriverPropertyInit_RoomSize((int)Zalrerel.SURROUND_SCALE_STS.DEFINE_MIDDLE_ROOM);
         }
 
         private void RadioButton_Small_Checked(object sender, RoutedEventArgs e)
         {
-            int RoomSize = (int)Zalrerel.SURROUND_SCALE_STS.DEFINE_SMALL_ROOM;
-            Zalrerel.DriverPropertyInit_RoomSize(RoomSize);
+            Zalrerel.DriverPropertyInit_RoomSize((int)Zalrerel.SURROUND_SCALE_STS.DEFINE_SMALL_ROOM);
         }
         #endregion
 
@@ -1216,14 +1205,12 @@ namespace GH70_BranoZo
         /// </summary>
         private void RadioButton_SmartVolume_Music_Checked(object sender, RoutedEventArgs e)
         {
-            int Mode = (int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_MUSIC;
-            Zalrerel.DriverPropertyInit_SmartVolumeMode(Mode);
+            Zalrerel.DriverPropertyInit_SmartVolumeMode((int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_MUSIC);
         }
 
         private void RadioButton_SmartVolume_Speaker_Checked(object sender, RoutedEventArgs e)
         {
-            int Mode = (int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_SPEAKER;
-            Zalrerel.DriverPropertyInit_SmartVolumeMode(Mode);
+            Zalrerel.DriverPropertyInit_SmartVolumeMode((int)Zalrerel.DEFINE_SMART_VOLUME_MODE_STS.DEFINE_SMART_VOLUME_MODE_SPEAKER);
         }
         #endregion
 
@@ -1284,8 +1271,7 @@ namespace GH70_BranoZo
         private void CheckBox_SurroundMax_Click(object sender, RoutedEventArgs e)
         {
             // Sent as 1 or 0, as UiLoadDataFromProfile sends it.
-            uint _surround_max = (CheckBox_SurroundMax.IsChecked == true ? (uint)1 : (uint)0);
-            Cmedia.CheckSurroundMax(_surround_max);
+            Cmedia.CheckSurroundMax(CheckBox_SurroundMax.IsChecked == true ? 1u : 0u);
         }
         #endregion
     }

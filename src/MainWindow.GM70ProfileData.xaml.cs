@@ -220,7 +220,7 @@ namespace GH70_BranoZo
                     profile.ProfileData[0x30] = 0xF7;
                     // The last record takes 0xF1 here. Only byte 0x0C decides which table is
                     // written below, so this does not change that choice.
-                    profile.ProfileData[0x34] = Convert.ToByte(0xF1);
+                    profile.ProfileData[0x34] = 0xF1;
                     break;
             }
 

@@ -16,34 +16,34 @@ namespace GH70_BranoZo
             // Only the first checked button among Button0 to Button6 gets the macro text. If none
             // is checked, nothing is stored. Casting IsChecked to bool throws
             // InvalidOperationException if a button is in the indeterminate (null) state.
-            if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button0.IsChecked)
+            if ((bool)Button_GM70_ButtonSetting_Button0.IsChecked)
             {
                 // The section name is "Profile" plus the 1-based profile, then "_" plus the
                 // 1-based button. For example, profile index 2 with Button3 checked gives
                 // "Profile3_4".
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_1", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button1.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button1.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_2", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button2.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button2.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_3", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button3.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button3.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_4", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button4.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button4.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_5", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button5.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button5.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_6", "MacroString", MacroString);
             }
-            else if ((bool)((MainWindow)Application.Current.MainWindow).Button_GM70_ButtonSetting_Button6.IsChecked)
+            else if ((bool)Button_GM70_ButtonSetting_Button6.IsChecked)
             {
                 Class_StorageSpace.SetData("Profile" + (GM70.getCurrentProfile() + 1).ToString() + "_7", "MacroString", MacroString);
             }
@@ -223,8 +223,8 @@ namespace GH70_BranoZo
 
             // Byte division by 4 is integer division, so the remainder is dropped. For example, a
             // raw value of 10 gives 2, and raw values 0 to 3 all give 0.
-            Slider_GM70_Sensor_LiftDistance.Value = (double)(profile.ProfileData[1] / 4);
-            Slider_GM70_Sensor_AngleSnapping.Value = (double)profile.ProfileData[2];
+            Slider_GM70_Sensor_LiftDistance.Value = profile.ProfileData[1] / 4;
+            Slider_GM70_Sensor_AngleSnapping.Value = profile.ProfileData[2];
 
             string data_cb;
             // Apply reads this value later to choose which storage section to write.
@@ -383,23 +383,23 @@ namespace GH70_BranoZo
             {
                 case 0:
                     RadioButton_GM70_Stage1.IsChecked = true;
-                    Slider_GM70_Sensor_Dpi0_X.Value = (double)profile.ProfileData[5];
-                    Slider_GM70_Sensor_Dpi0_Y.Value = (double)profile.ProfileData[4];
+                    Slider_GM70_Sensor_Dpi0_X.Value = profile.ProfileData[5];
+                    Slider_GM70_Sensor_Dpi0_Y.Value = profile.ProfileData[4];
                     break;
                 case 1:
                     RadioButton_GM70_Stage2.IsChecked = true;
-                    Slider_GM70_Sensor_Dpi0_X.Value = (double)profile.ProfileData[7];
-                    Slider_GM70_Sensor_Dpi0_Y.Value = (double)profile.ProfileData[6];
+                    Slider_GM70_Sensor_Dpi0_X.Value = profile.ProfileData[7];
+                    Slider_GM70_Sensor_Dpi0_Y.Value = profile.ProfileData[6];
                     break;
                 case 2:
                     RadioButton_GM70_Stage3.IsChecked = true;
-                    Slider_GM70_Sensor_Dpi0_X.Value = (double)profile.ProfileData[9];
-                    Slider_GM70_Sensor_Dpi0_Y.Value = (double)profile.ProfileData[8];
+                    Slider_GM70_Sensor_Dpi0_X.Value = profile.ProfileData[9];
+                    Slider_GM70_Sensor_Dpi0_Y.Value = profile.ProfileData[8];
                     break;
                 case 3:
                     RadioButton_GM70_Stage4.IsChecked = true;
-                    Slider_GM70_Sensor_Dpi0_X.Value = (double)profile.ProfileData[11];
-                    Slider_GM70_Sensor_Dpi0_Y.Value = (double)profile.ProfileData[10];
+                    Slider_GM70_Sensor_Dpi0_X.Value = profile.ProfileData[11];
+                    Slider_GM70_Sensor_Dpi0_Y.Value = profile.ProfileData[10];
                     break;
             }
 
@@ -461,17 +461,17 @@ namespace GH70_BranoZo
                 FirstColor[i] = new SolidColorBrush();
                 FirstColor[i].Color = Color.FromRgb(profile.ProfileData[4 * i + 13], profile.ProfileData[4 * i + 14], profile.ProfileData[4 * i + 15]);
             }
-            RadioButton_GM70_LED_Led0.Background = (SolidColorBrush)FirstColor[0];
-            RadioButton_GM70_LED_Led1.Background = (SolidColorBrush)FirstColor[1];
-            RadioButton_GM70_LED_Led2.Background = (SolidColorBrush)FirstColor[2];
-            RadioButton_GM70_LED_Led3.Background = (SolidColorBrush)FirstColor[3];
-            RadioButton_GM70_LED_Led4.Background = (SolidColorBrush)FirstColor[4];
-            RadioButton_GM70_LED_Led5.Background = (SolidColorBrush)FirstColor[5];
-            RadioButton_GM70_LED_Led6.Background = (SolidColorBrush)FirstColor[6];
-            RadioButton_GM70_LED_Led7.Background = (SolidColorBrush)FirstColor[7];
-            RadioButton_GM70_LED_Led8.Background = (SolidColorBrush)FirstColor[8];
-            RadioButton_GM70_LED_Led9.Background = (SolidColorBrush)FirstColor[9];
-            RadioButton_GM70_LED_Led10.Background = (SolidColorBrush)FirstColor[10];
+            RadioButton_GM70_LED_Led0.Background = FirstColor[0];
+            RadioButton_GM70_LED_Led1.Background = FirstColor[1];
+            RadioButton_GM70_LED_Led2.Background = FirstColor[2];
+            RadioButton_GM70_LED_Led3.Background = FirstColor[3];
+            RadioButton_GM70_LED_Led4.Background = FirstColor[4];
+            RadioButton_GM70_LED_Led5.Background = FirstColor[5];
+            RadioButton_GM70_LED_Led6.Background = FirstColor[6];
+            RadioButton_GM70_LED_Led7.Background = FirstColor[7];
+            RadioButton_GM70_LED_Led8.Background = FirstColor[8];
+            RadioButton_GM70_LED_Led9.Background = FirstColor[9];
+            RadioButton_GM70_LED_Led10.Background = FirstColor[10];
 
             // There are eight buttons with six bytes each, starting at byte 60, so button 7 reads
             // bytes 102 to 107.
