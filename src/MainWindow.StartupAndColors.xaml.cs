@@ -52,9 +52,7 @@ namespace GH70_BranoZo
             if (!Directory.Exists(PATH))
             {
                 DirectoryInfo di = Directory.CreateDirectory(PATH);
-                string folderPath = @"C:\PELRAVEL\PELRAVELGamingCenter";
-                DirectoryInfo d = new DirectoryInfo(folderPath);
-                d.Attributes = FileAttributes.Hidden;
+                di.Attributes = FileAttributes.Hidden;
             }
 
             class_ini = new Class_INI(@"C:\PELRAVEL\PELRAVELGamingCenter\PELRAVELGamingCenter.cfg");
@@ -83,7 +81,6 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
                 new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDoubleClick);
 
             ThreadStart_ReadData = ReadDataLoop;
-            Thread_ReadData = new Thread(ThreadStart_ReadData);
 
             Cmedia_Init();
 
@@ -287,7 +284,6 @@ new Uri("pack://application:,,,/GamingCenter.ico")).Stream;
                                         MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                             {
                                 BackgroundWorker backgroundWorker = new BackgroundWorker();
-                                backgroundWorker = new BackgroundWorker();
                                 backgroundWorker.WorkerSupportsCancellation = true;
                                 backgroundWorker.DoWork += DownloadSetup;
                                 backgroundWorker.RunWorkerCompleted += RunSetup;

@@ -451,7 +451,6 @@ namespace GH70_BranoZo
         {
             CurrentPageStatus = 2;
             Canvas_GM70_EasyControl.Visibility = Visibility.Visible;
-            Canvas_GM70_EasyControl.Visibility = Visibility.Visible;
             if (GM70.activatingGM60())
             {
                 // GM60
@@ -460,7 +459,6 @@ namespace GH70_BranoZo
                 Battery_Life_Background2.Visibility = Visibility.Collapsed;
                 Label_Battery_Life.Visibility = Visibility.Collapsed;
                 Rectangle_Battery_Life.Visibility = Visibility.Collapsed;
-                TextBlock_Battery.Visibility = Visibility.Collapsed;
                 TextBlock_Mouse.Text = "  ／  GM60  ／ ";
             }
             else if (GM70.activatingGM70() || GM70.activatingGM70Wireless())
@@ -550,7 +548,7 @@ namespace GH70_BranoZo
             // toggle in the null state is left alone, because !null == true is false.
             if (RadioButton_GM70_PageSelecter_LED.IsChecked == true && !ToggleButton_GM70_Easy_LedOnOff.IsChecked == true)
             {
-                ToggleButton_GM70_Easy_LedOnOff.IsChecked = true; ;
+                ToggleButton_GM70_Easy_LedOnOff.IsChecked = true;
             }
         }
 
@@ -642,8 +640,6 @@ namespace GH70_BranoZo
                 Slider_LED_Brightness.Visibility = Visibility.Hidden;
                 TextBlock_GH70_LED_Brightness.Visibility = Visibility.Hidden;
                 ComboBox_GH70_LED_Style.Visibility = Visibility.Hidden;
-                Slider_LED_Brightness.Visibility = Visibility.Hidden;
-                TextBlock_GH70_LED_Brightness.Visibility = Visibility.Hidden;
                 Grid_GH70_LED_ColorPalette.Visibility = Visibility.Hidden;
             }
             else if (ToggleButton_GH70_LED_OnOff.IsChecked == true)
