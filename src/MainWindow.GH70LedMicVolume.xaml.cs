@@ -1,3 +1,4 @@
+using microSDK;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -372,7 +373,7 @@ namespace GH70_BranoZo
 
         private void Slider_Volume_Mic_In_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            Cmedia.SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Mic_In.Value, -1);
+            Cmedia.SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Mic_In.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             TextBox_Volume_Mic_In.Text = ((int)Slider_Volume_Mic_In.Value).ToString();
         }
 
@@ -386,7 +387,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Mic_In.Text, out volume))
                 return;
-            Cmedia.SLIDER_Volume_ValueChanged_Mic(volume, -1);
+            Cmedia.SLIDER_Volume_ValueChanged_Mic(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             Slider_Volume_Mic_In.Value = volume;
             Master_GotFocus_Mic = false;
         }
@@ -398,13 +399,13 @@ namespace GH70_BranoZo
 
         private void Slider_Volume_Monitor_Left_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Left.Value, 0);
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Left.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
             TextBox_Volume_Monitort_Left.Text = ((int)Slider_Volume_Monitor_Left.Value).ToString();
         }
 
         private void Slider_Volume_Monitor_Right_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Right.Value, 1);
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic((int)Slider_Volume_Monitor_Right.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
             TextBox_Volume_Monitor_Right.Text = ((int)Slider_Volume_Monitor_Right.Value).ToString();
         }
 
@@ -413,7 +414,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Monitort_Left.Text, out volume))
                 return;
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, 0);
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
             Slider_Volume_Monitor_Left.Value = volume;
         }
 
@@ -422,7 +423,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Monitor_Right.Text, out volume))
                 return;
-            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, 1);
+            Cmedia.AA_SLIDER_Volume_ValueChanged_Mic(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
             Slider_Volume_Monitor_Right.Value = volume;
         }
 
@@ -521,7 +522,7 @@ namespace GH70_BranoZo
         public void ReadData()
         {
             int value = 0;
-            value = Cmedia.ReadDataFromDriver(3, -1);//Mute
+            value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MUTE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             // Only a value of 1 counts as muted; any other value the driver returns clears the
             // box.
             if (value == 1)
@@ -537,17 +538,17 @@ namespace GH70_BranoZo
             // the louder of left and right instead.
             if (!UI_Slider_Control)
             {
-                value = Cmedia.ReadDataFromDriver(4, -1);//Master Volumen
+                value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
                 // A text box is not overwritten while its focus flag shows the user editing it.
                 if (Master_GotFocus!=true) { TextBox_Volume_Master.Text = value.ToString(); };//讀值存這
                 Slider_Volume_Master.Value = value;
                 Slider_GH70_Easy_SpeaksersVolume.Value = value;
 
-                value = Cmedia.ReadDataFromDriver(4, 0);// front Left Volumen                             
+                value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
                 if (Left_GotFocus!=true) { TextBox_Volume_Front_Left.Text = value.ToString(); };
                 Slider_Volume_Front_Left.Value = value;
                 
-                value = Cmedia.ReadDataFromDriver(4, 1);// fron Right Volumen                           
+                value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
                 if (Right_GotFocus!=true) { TextBox_Volume_Front_Right.Text = value.ToString(); };                 
                 Slider_Volume_Front_Right.Value = value;
 
@@ -557,7 +558,7 @@ namespace GH70_BranoZo
                         ((int)Slider_Volume_Front_Right.Value == (int)Slider_Volume_Master.Value))
                     {                        
                         int master = (int)Slider_Volume_Master.Value;
-                            Cmedia.SLIDER_Volume_ValueChanged(master,-1);//輸入主音量
+                            Cmedia.SLIDER_Volume_ValueChanged(master, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);//輸入主音量
                             if (Master_GotFocus != true) { TextBox_Volume_Master.Text = master.ToString(); };//讀值存這
                             if (Left_GotFocus != true) { TextBox_Volume_Front_Left.Text = ((int)Slider_Volume_Front_Left.Value).ToString(); };
                             if (Right_GotFocus != true) { TextBox_Volume_Front_Right.Text = ((int)Slider_Volume_Front_Right.Value).ToString(); };
@@ -581,7 +582,7 @@ namespace GH70_BranoZo
             }
 
             //Mic
-            value = Cmedia.ReadDataFromDriver(34, -1);//Mute
+            value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_MUTE_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             if (value == 1)
             {
                 CheckBox_Mute_Mic_In.IsChecked = true;
@@ -591,7 +592,7 @@ namespace GH70_BranoZo
                 CheckBox_Mute_Mic_In.IsChecked = false;
             }
 
-            value = Cmedia.ReadDataFromDriver(18, -1);//Surround on or off
+            value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_SURROUND_SOUND_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             if (value == 1)
             {
                 CheckBox_Surround.IsChecked = true;
@@ -617,7 +618,7 @@ namespace GH70_BranoZo
                 RadioButton_Small.IsEnabled = false;
             }
             
-            value = Cmedia.ReadDataFromDriver(33, -1);// Volumen
+            value = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
             if (Master_GotFocus_Mic != true) { TextBox_Volume_Mic_In.Text = value.ToString(); };//讀值存這
             Slider_Volume_Mic_In.Value = value;
             Slider_GH70_Easy_MicVolume.Value = value;
@@ -629,7 +630,7 @@ namespace GH70_BranoZo
             // read straight back.
             if (this.bSlider1MouseLeftButtonDown)
             {
-                Cmedia.SLIDER_Volume_ValueChanged((int)Slider_Volume_Master.Value, -1);//輸入主音量
+                Cmedia.SLIDER_Volume_ValueChanged((int)Slider_Volume_Master.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);//輸入主音量
                 TextBox_Volume_Master.Text = ((int)Slider_Volume_Master.Value).ToString();
                 TextBox_Volume_Front_Left.Text = ((int)Slider_Volume_Front_Left.Value).ToString();
                 TextBox_Volume_Front_Right.Text = ((int)Slider_Volume_Front_Right.Value).ToString();//預設顯示設置的值
@@ -697,7 +698,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Master.Text, out volume))
                 return;
-            Cmedia.SLIDER_Volume_ValueChanged(volume, - 1);//輸入主音量
+            Cmedia.SLIDER_Volume_ValueChanged(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);//輸入主音量
             // Snapshot taken before the master slider takes the typed value, so S1 is the old
             // master level and left and right are scaled by their share of it.
             S1 = (int)Slider_Volume_Master.Value; S2 = (int)Slider_Volume_Front_Left.Value; S3 = (int)Slider_Volume_Front_Right.Value;//主音量滑桿、左聲道滑桿、右聲道滑桿
@@ -727,7 +728,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Front_Left.Text, out volume))
                 return;
-            Cmedia.SLIDER_Volume_ValueChanged(volume, 0);// front Left Volumen
+            Cmedia.SLIDER_Volume_ValueChanged(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);// front Left Volumen
             Slider_Volume_Front_Left.Value = volume;
             Left_GotFocus = false;
         }
@@ -737,7 +738,7 @@ namespace GH70_BranoZo
             int volume;
             if (!int.TryParse(TextBox_Volume_Front_Right.Text, out volume))
                 return;
-            Cmedia.SLIDER_Volume_ValueChanged(volume, 1);// fron Right Volumen
+            Cmedia.SLIDER_Volume_ValueChanged(volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);// fron Right Volumen
             Slider_Volume_Front_Right.Value = volume;
             Right_GotFocus = false;
         }

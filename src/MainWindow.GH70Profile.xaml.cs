@@ -1,3 +1,4 @@
+using microSDK;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -91,11 +92,9 @@ namespace GH70_BranoZo
 
             ToggleButton_GH70_LED_OnOff.IsChecked = GH70ProfileData.UsingLED;
 
-            // The second argument picks the channel: -1 goes with the master value, 0 with left
-            // and 1 with right.
-            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolMaster, -1);
-            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolL, 0);
-            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolR, 1);
+            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolMaster, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolL, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
+            Cmedia.SLIDER_Volume_ValueChanged(GH70ProfileData.Speaker_Volume_VolR, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
             CheckBox_Lock.IsChecked = GH70ProfileData.Speaker_Volume_IsLock;
             // The easy-view slider takes the raw profile value. Slider_Volume_Master is not set in
             // this method.

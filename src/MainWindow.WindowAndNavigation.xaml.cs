@@ -1,3 +1,4 @@
+using microSDK;
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
@@ -233,7 +234,7 @@ namespace GH70_BranoZo
             int val = (int)wParam;
             switch (val)
             {
-                case 4:
+                case (int)PBT_APMSUSPEND:
                     break;
             }
         }
@@ -419,8 +420,8 @@ namespace GH70_BranoZo
         #region Menu 選項
         private void RadioButten_GH70_Checked(object sender, RoutedEventArgs e)
         {
-            int speakervolume = Cmedia.ReadDataFromDriver(4, -1);
-            int micvolume = Cmedia.ReadDataFromDriver(33, 0);
+            int speakervolume = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MASTER_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
+            int micvolume = Cmedia.ReadDataFromDriver((int)DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
 
             // Minimum and Maximum are set before Value so WPF does not clamp the new value to an
             // older range.
@@ -555,12 +556,12 @@ namespace GH70_BranoZo
         private void Slider_GH70_Easy_SpeaksersVolume_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
             // The slider value is cut to an int before it is sent to the driver.
-            Cmedia.SLIDER_Volume_ValueChanged((int)Slider_GH70_Easy_SpeaksersVolume.Value, -1);
+            Cmedia.SLIDER_Volume_ValueChanged((int)Slider_GH70_Easy_SpeaksersVolume.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
         }
 
         private void Slider_GH70_Easy_MicVolume_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            Cmedia.SLIDER_Volume_ValueChanged_Mic((int)Slider_GH70_Easy_MicVolume.Value, -1);
+            Cmedia.SLIDER_Volume_ValueChanged_Mic((int)Slider_GH70_Easy_MicVolume.Value, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT);
         }
 
         private void Butten_GH70_BackToMain_Click(object sender, RoutedEventArgs e)

@@ -73,10 +73,10 @@ namespace GH70_BranoZo
         public static void SLIDER_Volume_ValueChanged_Mic(int Volume, int Channel)
         {
             Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, Channel);
-            if (Channel == -1)
+            if (Channel == (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_LEFT_AND_RIGHT)
             {
-                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, 0);
-                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, 1);
+                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_LEFT);
+                Zalrerel.Write(DEFINE_DATA_STS.DEFINE_MIC_VOLUME_STS, Volume, (int)Zalrerel.DEFINE_CHANNELS_STS.DEFINE_CHANNEL_RIGHT);
             }
         }
 
@@ -86,7 +86,7 @@ namespace GH70_BranoZo
         }
 
         /// <summary>
-        /// The monitor (the microphone heard in the headset): channel 0 left, 1 right.
+        /// The monitor (the microphone heard in the headset), by left or right channel.
         /// </summary>
         public static void AA_SLIDER_Volume_ValueChanged_Mic(int Volume, int Channel)
         {
